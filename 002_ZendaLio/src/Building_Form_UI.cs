@@ -1,4 +1,3 @@
-using ZennorixToolsSkin;
 using DevExpress.Skins;
 using DevExpress.Skins.XtraForm;
 using DevExpress.UserSkins;
@@ -227,7 +226,7 @@ namespace ZendaLio {
 		{
 			// The custom painter takes a 32x32 size for the caption area. This matches the large
 			// glyph size set on the bar controller.
-			return new CustomFormPainter(this, base.LookAndFeel, new System.Drawing.Size(32, 32));
+			return new CustomFormBuildingPainter(this, base.LookAndFeel, new System.Drawing.Size(32, 32));
 		}
 
 		private void treeList_ModelMaterials_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)

@@ -255,7 +255,7 @@ namespace ZendaLio
 
         protected override DevExpress.Skins.XtraForm.FormPainter CreateFormBorderPainter()
         {
-            return new CustomFormPainter(this, LookAndFeel, new Size(32, 32));
+            return new UploadCustomFormPainter(this, LookAndFeel, new Size(32, 32));
         }
 
 
@@ -632,7 +632,7 @@ namespace ZendaLio
                     responsecontent[0] = "upload complete";
                     return responsecontent;
                 }
-                catch (HttpRequestException ex)
+                catch (Exception ex) when (ex is HttpRequestException || ex.InnerException is HttpRequestException)
                 {
                     responsecontent[0] = ex.Message;
                     return responsecontent;

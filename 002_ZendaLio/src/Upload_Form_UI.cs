@@ -159,7 +159,7 @@ namespace ZendaLio
         protected override DevExpress.Skins.XtraForm.FormPainter CreateFormBorderPainter()
         {
             // The custom painter draws the form border. The 32×32 size is passed to it as given.
-            return new ZendaLio.CustomFormPainter(this, this.LookAndFeel, new System.Drawing.Size(32, 32));
+            return new ZendaLio.UploadCustomFormPainter(this, this.LookAndFeel, new System.Drawing.Size(32, 32));
         }
 
         private void treeList_ModelMaterials_MouseUp(object sender, MouseEventArgs e)
