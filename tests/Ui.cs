@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Specialized;
 using System.Reflection;
 using System.Threading;
@@ -44,5 +45,42 @@ namespace Tests
             typeof(Control).GetMethod("On" + what, BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(control, new object[] { new MouseEventArgs(button, what == "DoubleClick" ? 2 : 1, 5, 5, 0) });
         }
+    }
+}
+
+namespace Tests
+{
+    /// <summary>Answers the modal windows that open while it is in use: message boxes are read and closed, file dialogs are given files.</summary>
+    internal sealed class Modals : IDisposable
+    {
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        public readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
+        public string[] Files;
+
+        public Modals()
+        {
+            const BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    Type type = form.GetType();
+                    if (type.Name == "MessageBoxForm" && form.Visible)
+                    {
+                        Messages.Add((string)type.GetField("msgbox_text", any).GetValue(form));
+                        form.Close();
+                    }
+                    else if (type.Name == "DialogForm" && form.Visible)
+                    {
+                        object dialog = type.GetField("owner", any).GetValue(form);
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog)).Text = string.Join(" ", Files.Select(f => "\"" + f + "\""));
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dialog)).PerformClick();
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Dispose(); }
     }
 }

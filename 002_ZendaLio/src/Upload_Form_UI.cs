@@ -612,7 +612,7 @@ namespace ZendaLio
                     }
                     catch (Exception ex)
                     {
-                        System.Windows.Forms.MessageBox.Show("Cannot display the image: " + file.Substring(file.LastIndexOf('\\'))
+                        System.Windows.Forms.MessageBox.Show("Cannot display the image: " + file.Substring(file.LastIndexOf(Path.DirectorySeparatorChar))
                             + ". You may not have permission to read the file, or " +
                             "it may be corrupt.\n\nReported error: " + ex.Message);
                     }
