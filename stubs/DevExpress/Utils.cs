@@ -72,7 +72,7 @@ namespace DevExpress.Utils
 
         public StringFormat GetStringFormat()
         {
-            var format = new StringFormat(StringFormatFlags.NoWrap);
+            var format = new StringFormat();
             format.Alignment = ToAlignment(TextOptions.HAlignment);
             format.LineAlignment = TextOptions.VAlignment == VertAlignment.Bottom ? StringAlignment.Far
                 : TextOptions.VAlignment == VertAlignment.Top ? StringAlignment.Near : StringAlignment.Center;
