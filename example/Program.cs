@@ -39,6 +39,7 @@ namespace Example
                         {
                             upload.Enabled = false;
                             upload.Text = "上传中...";
+                            model.Controls.Find("labelControl_convertmessage", true)[0].Visible = true;
                             await model.Beginuploadjason(settings["mwserver"], settings["loginid"], settings["mwtoken"], args[1], args[2], args[3], Path.GetFileNameWithoutExtension(args[1]), "M");
                         };
                     }

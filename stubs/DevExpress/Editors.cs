@@ -238,28 +238,62 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A bar that shows Position from 0 to 100.</summary>
+    /// <summary>A bar that shows Position from 0 to 100 as its filled share.</summary>
     public class ProgressBarControl : BaseEdit
     {
-        public ProgressBarControl() : this(new RepositoryItemProgressBar()) { }
         protected readonly RepositoryItem Settings;
-        protected ProgressBarControl(RepositoryItem properties) : base(properties, new ProgressBar { Minimum = 0, Maximum = 100 }) { Settings = properties; }
+        private int position;
+
+        public ProgressBarControl() : this(new RepositoryItemProgressBar()) { }
+
+        protected ProgressBarControl(RepositoryItem properties) : base(properties, new Panel { BorderStyle = BorderStyle.FixedSingle })
+        {
+            Settings = properties;
+            Inner.Paint += (s, e) => PaintBar(e.Graphics, Inner.ClientRectangle);
+        }
+
         public RepositoryItemProgressBar Properties { get { return Settings as RepositoryItemProgressBar; } }
-        protected ProgressBar Bar { get { return (ProgressBar)Inner; } }
-        public int Position { get { return Bar.Value; } set { Bar.Value = Math.Max(0, Math.Min(100, value)); } }
+        public int Position { get { return position; } set { position = Math.Max(0, Math.Min(100, value)); Inner.Invalidate(); } }
         public override object EditValue { get { return Position; } set { Position = Convert.ToInt32(value); } }
+
+        protected virtual void PaintBar(Graphics graphics, Rectangle bounds)
+        {
+            using (var brush = new SolidBrush(Color.FromArgb(0, 120, 215)))
+                graphics.FillRectangle(brush, bounds.X, bounds.Y, bounds.Width * position / 100, bounds.Height);
+        }
     }
 
+    /// <summary>A bar whose block keeps moving until Properties.Stopped.</summary>
     public class MarqueeProgressBarControl : ProgressBarControl
     {
-        public MarqueeProgressBarControl() : base(new RepositoryItemMarqueeProgressBar()) { }
+        private readonly Timer timer = new Timer { Interval = 50 };
+        private int offset;
+
+        public MarqueeProgressBarControl() : base(new RepositoryItemMarqueeProgressBar())
+        {
+            timer.Tick += (s, e) => { offset = (offset + 4) % Math.Max(1, Width); Inner.Invalidate(); };
+        }
+
         public new RepositoryItemMarqueeProgressBar Properties { get { return (RepositoryItemMarqueeProgressBar)Settings; } }
         public override object EditValue { get; set; }
 
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
-            Bar.Style = Properties.Stopped ? ProgressBarStyle.Blocks : ProgressBarStyle.Marquee;
+            timer.Enabled = !Properties.Stopped;
+        }
+
+        protected override void PaintBar(Graphics graphics, Rectangle bounds)
+        {
+            if (Properties.Stopped) return;
+            using (var brush = new SolidBrush(Color.FromArgb(0, 120, 215)))
+                graphics.FillRectangle(brush, bounds.X + offset - bounds.Width / 4, bounds.Y, bounds.Width / 4, bounds.Height);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) timer.Dispose();
+            base.Dispose(disposing);
         }
     }
 
