@@ -139,7 +139,6 @@ namespace DevExpress.XtraEditors
         public CheckEdit() : this(new RepositoryItemCheckEdit()) { }
         private CheckEdit(RepositoryItemCheckEdit properties) : base(properties, new CheckBox()) { Properties = properties; }
         public RepositoryItemCheckEdit Properties { get; private set; }
-        public bool Checked { get { return ((CheckBox)Inner).Checked; } set { ((CheckBox)Inner).Checked = value; } }
 
         protected override void OnPropertiesChanged()
         {
@@ -156,8 +155,6 @@ namespace DevExpress.XtraEditors
         public RadioGroup() : this(new RepositoryItemRadioGroup()) { }
         private RadioGroup(RepositoryItemRadioGroup properties) : base(properties, new Panel()) { Properties = properties; }
         public RepositoryItemRadioGroup Properties { get; private set; }
-        public event EventHandler SelectedIndexChanged;
-
         public int SelectedIndex
         {
             get { return selectedIndex; }
@@ -166,7 +163,6 @@ namespace DevExpress.XtraEditors
                 if (value == selectedIndex) return;
                 selectedIndex = value;
                 for (int i = 0; i < Inner.Controls.Count; i++) ((RadioButton)Inner.Controls[i]).Checked = i == value;
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -315,7 +311,6 @@ namespace DevExpress.XtraEditors
     public class CheckButton : SimpleButton
     {
         private bool isChecked;
-        public event EventHandler CheckedChanged;
 
         public bool Checked
         {
@@ -325,7 +320,6 @@ namespace DevExpress.XtraEditors
                 if (isChecked == value) return;
                 isChecked = value;
                 FlatStyle = value ? FlatStyle.Flat : FlatStyle.Standard;
-                CheckedChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
