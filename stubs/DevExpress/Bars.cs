@@ -151,7 +151,7 @@ namespace DevExpress.XtraBars
         {
             container.Add(this);
             Appearance = new AppearanceObject();
-            Appearance.Changed += (s, e) => { if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor; };
+            Appearance.Changed += (s, e) => DevExpress.XtraEditors.Look.Apply(Appearance, this);
         }
 
         public AppearanceObject Appearance { get; private set; }

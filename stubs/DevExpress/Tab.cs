@@ -24,7 +24,7 @@ namespace DevExpress.XtraTab
         public XtraTabControl()
         {
             AppearancePage = new XtraTabAppearance();
-            AppearancePage.Header.Changed += (s, e) => { if (AppearancePage.Header.Options.UseFont) Font = AppearancePage.Header.Font; };
+            AppearancePage.Header.Changed += (s, e) => DevExpress.XtraEditors.Look.Apply(AppearancePage.Header, this);
         }
 
         public XtraTabAppearance AppearancePage { get; private set; }
