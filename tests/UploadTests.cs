@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Specialized;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using ZendaLio;
@@ -104,6 +106,7 @@ namespace Tests
         public void AssetListAddsImagesOnceReportsANonImageRemovesAndClears()
         {
             var form = OpenUpload();
+            Ui.Part<XtraTabControl>(form, "UploadTab").SelectedTabPage = Ui.Part<XtraTabPage>(form, "Page_asset");
             var list = Ui.Part<ImageListBoxControl>(form, "imageListBoxControl_asset");
             var images = Ui.Part<ImageList>(form, "imageList_asset");
             string a = server.Image("a.jpg"), b = server.Image("b.jpg"), text = server.File("notes.jpg", 100);
@@ -122,10 +125,14 @@ namespace Tests
                 menu.Menu.Items[0].PerformClick();
                 Assert.Equal(new[] { a, b }, images.Images.Keys.Cast<string>());
                 Assert.Equal(2, list.ItemCount);
+                Rectangle first = list.GetItemRectangle(0), second = list.GetItemRectangle(1);
+                Assert.False(first.IntersectsWith(second));
+                Assert.True(second.Width > images.ImageSize.Width && second.Height > images.ImageSize.Height);
+                list.SelectedIndex = list.IndexFromPoint(second.X + second.Width / 2, second.Y + second.Height / 2);
+                Assert.Equal(1, list.SelectedIndex);
 
-                list.SelectedIndex = 0;
                 menu.Menu.Items[1].PerformClick();
-                Assert.Equal(new[] { b }, images.Images.Keys.Cast<string>());
+                Assert.Equal(new[] { a }, images.Images.Keys.Cast<string>());
                 Assert.Equal(1, list.ItemCount);
                 menu.Menu.Items[2].PerformClick();
                 Assert.Empty(images.Images);
@@ -182,6 +189,7 @@ namespace Tests
             JObject record = (JObject)server.Kept("moulds.json").Last;
             Assert.Equal("M-001", (string)record["mouldBasic"]["code"]);
             Assert.Equal(112, (int)record["mouldBasic"]["modelCategoryId"]);
+            Assert.Equal(2, (int)record["mouldBasic"]["adsorptionType"]);
             Assert.Equal(new GarlatiaToolsDownload().GetFileMd5Hash(pak), (string)record["mouldPackageClientList"][0]["md5"]);
             Assert.Equal(new[] { 1 }, record["mouldPackageClientList"][0]["platformList"].Select(p => (int)p));
             Assert.EndsWith("/asset.jpg", (string)record["mouldMaterialList"][0]["url"]);

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -34,6 +35,10 @@ namespace Tests
             var popup = Ui.Part<PopupControlContainer>(form, "popupControlContainer_modelpreview");
             Ui.Pump(() => popup.IsOpen);
             var list = Ui.Part<CheckedListBoxControl>(form, "checkedListBoxControl_modelpreview");
+            // The designer's list is a little larger than its container, which clips it; each version's row starts in the drop-down.
+            Rectangle dropDown = popup.Parent.RectangleToScreen(popup.Parent.ClientRectangle);
+            for (int i = 0; i < list.Items.Count; i++)
+                Assert.True(dropDown.Contains(list.RectangleToScreen(list.GetItemRectangle(i)).Location));
 
             int checkedBefore = Enumerable.Range(0, list.Items.Count).Single(i => list.Items[i].CheckState == CheckState.Checked);
             int other = (checkedBefore + 1) % list.Items.Count;

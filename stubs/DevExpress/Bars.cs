@@ -168,6 +168,8 @@ namespace DevExpress.XtraBars
                 dropDown.Items.Add(host);
             }
             Visible = true;
+            // The container keeps the place the designer gave it on its page; in the drop-down it starts at the top left.
+            Location = Point.Empty;
             dropDown.Show(screenPoint);
         }
 

@@ -115,10 +115,13 @@ namespace DevExpress.XtraEditors
             Combo.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, e);
             Properties.Items.Changed += (s, e) =>
             {
+                string value = Combo.Text;
                 Combo.BeginUpdate();
                 Combo.Items.Clear();
                 foreach (object item in Properties.Items) Combo.Items.Add(item);
                 Combo.EndUpdate();
+                // The value set before the items selects its item now; after SelectedIndex = -1 there is none (null in DevExpress).
+                if (value.Length > 0) EditValue = value;
             };
         }
 
@@ -426,7 +429,7 @@ namespace DevExpress.XtraEditors
         internal ImageListBoxItemCollection(ListBox owner) { this.owner = owner; }
         public int Count { get { return owner.Items.Count; } }
         public ImageListBoxItem this[int index] { get { return (ImageListBoxItem)owner.Items[index]; } }
-        public int Add(object value, int imageIndex) { return owner.Items.Add(new ImageListBoxItem(value, imageIndex)); }
+        public int Add(object value, int imageIndex) { ((ImageListBoxControl)owner).FitToImages(); return owner.Items.Add(new ImageListBoxItem(value, imageIndex)); }
         public void RemoveAt(int index) { owner.Items.RemoveAt(index); }
         public void Clear() { owner.Items.Clear(); }
     }
@@ -454,13 +457,15 @@ namespace DevExpress.XtraEditors
         public ImageList ImageList
         {
             get { return imageList; }
-            set
-            {
-                imageList = value;
-                if (value == null) return;
-                ItemHeight = Math.Min(255, value.ImageSize.Height + 4);
-                ColumnWidth = value.ImageSize.Width + 4;
-            }
+            set { imageList = value; FitToImages(); }
+        }
+
+        /// <summary>Each item is a cell of the ImageList's image size as it is now, plus a margin.</summary>
+        internal void FitToImages()
+        {
+            if (imageList == null) return;
+            ItemHeight = Math.Min(255, imageList.ImageSize.Height + 4);
+            ColumnWidth = imageList.ImageSize.Width + 4;
         }
 
         protected override void OnDrawItem(DrawItemEventArgs e)

@@ -110,7 +110,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemComboBox() { Items = new ComboBoxItemCollection(); Items.Changed += (s, e) => OnChanged(); }
         public ComboBoxItemCollection Items { get; private set; }
-        public int DropDownRows { get; set; }
+        public int DropDownRows { get; set; } = 7;
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
