@@ -13,7 +13,7 @@ namespace Example
     /// Does the host's part: creates one window of the plug-in, hands it its settings and shows it.
     ///   model [PAK MWASSET JPG]        the Model window; with files, its 上传 button uploads them
     ///   building                       the Building window
-    ///   upload ICON [MODEL|material]   the Upload window, with its preview icon and record shape
+    ///   upload ICON [MODEL|material] [X Y Z]   the Upload window, with its preview icon, record shape and the model's position
     /// </summary>
     public static class Program
     {
@@ -57,9 +57,12 @@ namespace Example
                         icon.Tag = args[1];
                         icon.Image = Image.FromFile(args[1]);
                     }
+                    string[] axes = { "textEdit_xCoordinate", "textEdit_yCoordinate", "textEdit_zCoordinate" };
+                    for (int i = 0; i < axes.Length; i++)
+                        window.Controls.Find(axes[i], true)[0].Text = args.Length >= 6 ? args[3 + i] : "0";
                     return window;
                 default:
-                    throw new ArgumentException("usage: Example model [PAK MWASSET JPG] | building | upload ICON [MODEL|material]");
+                    throw new ArgumentException("usage: Example model [PAK MWASSET JPG] | building | upload ICON [MODEL|material] [X Y Z]");
             }
         }
     }

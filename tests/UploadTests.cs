@@ -72,9 +72,9 @@ namespace Tests
         private readonly ServerFixture server;
         public UploadTests(ServerFixture server) { this.server = server; }
 
-        private Upload_Form_UI OpenUpload(string shape = "MODEL")
+        private Upload_Form_UI OpenUpload(params string[] position)
         {
-            return (Upload_Form_UI)Ui.Open(server.Settings, "upload", server.Image("icon.jpg"), shape);
+            return (Upload_Form_UI)Ui.Open(server.Settings, new[] { "upload", server.Image("icon.jpg"), "MODEL" }.Concat(position).ToArray());
         }
 
         [Fact]
@@ -164,7 +164,7 @@ namespace Tests
         [Fact]
         public void UploadSendsEachFileAndPostsTheMouldRecord()
         {
-            var form = OpenUpload();
+            var form = OpenUpload("1.5", "-2", "30");
             string settings = server.File("material.json", 300), pak = server.File("room.pak", 100000), asset = server.Image("asset.jpg");
             Ui.Part<ButtonEdit>(form, "buttonEdit_jsonpc").Text = settings;
             Ui.Part<ButtonEdit>(form, "buttonEdit_pak418").Text = pak;
@@ -172,7 +172,7 @@ namespace Tests
             Ui.Part<ComboBoxEdit>(form, "comboBoxEdit_listlevel2").SelectedIndex = 0;
             Ui.Part<ComboBoxEdit>(form, "comboBoxEdit_listlevel3").SelectedIndex = 1;
             Ui.Part<TextEdit>(form, "textEdit_modelcode").Text = "M-001";
-            foreach (string field in new[] { "textEdit_xCoordinate", "textEdit_yCoordinate", "textEdit_zCoordinate", "textEdit_sizex", "textEdit_sizey", "textEdit_sizez" })
+            foreach (string field in new[] { "textEdit_sizex", "textEdit_sizey", "textEdit_sizez" })
                 Ui.Part<TextEdit>(form, field).Text = "10";
             var upload = Ui.Part<SimpleButton>(form, "Button_upload");
             var message = Ui.Part<LabelControl>(form, "labelControl_uploadmessage");
@@ -190,6 +190,7 @@ namespace Tests
             Assert.Equal("M-001", (string)record["mouldBasic"]["code"]);
             Assert.Equal(112, (int)record["mouldBasic"]["modelCategoryId"]);
             Assert.Equal(2, (int)record["mouldBasic"]["adsorptionType"]);
+            Assert.Equal(new[] { 1.5f, -2f, 30f }, new[] { "x", "y", "z" }.Select(axis => (float)record["mouldBasic"][axis + "Coordinate"]));
             Assert.Equal(new GarlatiaToolsDownload().GetFileMd5Hash(pak), (string)record["mouldPackageClientList"][0]["md5"]);
             Assert.Equal(new[] { 1 }, record["mouldPackageClientList"][0]["platformList"].Select(p => (int)p));
             Assert.EndsWith("/asset.jpg", (string)record["mouldMaterialList"][0]["url"]);
