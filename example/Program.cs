@@ -13,7 +13,7 @@ namespace Example
     /// Does the host's part: creates one window of the plug-in, hands it its settings and shows it.
     ///   model [PAK MWASSET JPG]        the Model window; with files, its 上传 button uploads them
     ///   building                       the Building window
-    ///   upload ICON [MODEL|material] [X Y Z]   the Upload window, with its preview icon, record shape and the model's position
+    ///   upload ICON [MODEL|material] [X Y Z [ORIGINAL]]   the Upload window, with its preview icon, record shape, the model's position and original file
     /// </summary>
     public static class Program
     {
@@ -60,9 +60,10 @@ namespace Example
                     string[] axes = { "textEdit_xCoordinate", "textEdit_yCoordinate", "textEdit_zCoordinate" };
                     for (int i = 0; i < axes.Length; i++)
                         window.Controls.Find(axes[i], true)[0].Text = args.Length >= 6 ? args[3 + i] : "0";
+                    if (args.Length >= 7) window.Controls.Find("buttonEdit_assset", true)[0].Text = args[6];
                     return window;
                 default:
-                    throw new ArgumentException("usage: Example model [PAK MWASSET JPG] | building | upload ICON [MODEL|material] [X Y Z]");
+                    throw new ArgumentException("usage: Example model [PAK MWASSET JPG] | building | upload ICON [MODEL|material] [X Y Z [ORIGINAL]]");
             }
         }
     }

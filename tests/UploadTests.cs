@@ -72,9 +72,9 @@ namespace Tests
         private readonly ServerFixture server;
         public UploadTests(ServerFixture server) { this.server = server; }
 
-        private Upload_Form_UI OpenUpload(params string[] position)
+        private Upload_Form_UI OpenUpload(params string[] positionAndOriginal)
         {
-            return (Upload_Form_UI)Ui.Open(server.Settings, new[] { "upload", server.Image("icon.jpg"), "MODEL" }.Concat(position).ToArray());
+            return (Upload_Form_UI)Ui.Open(server.Settings, new[] { "upload", server.Image("icon.jpg"), "MODEL" }.Concat(positionAndOriginal).ToArray());
         }
 
         [Fact]
@@ -164,7 +164,8 @@ namespace Tests
         [Fact]
         public void UploadSendsEachFileAndPostsTheMouldRecord()
         {
-            var form = OpenUpload("1.5", "-2", "30");
+            string original = server.File("room.gltf", 2000);
+            var form = OpenUpload("1.5", "-2", "30", original);
             string settings = server.File("material.json", 300), pak = server.File("room.pak", 100000), asset = server.Image("asset.jpg");
             Ui.Part<ButtonEdit>(form, "buttonEdit_jsonpc").Text = settings;
             Ui.Part<ButtonEdit>(form, "buttonEdit_pak418").Text = pak;
@@ -191,6 +192,8 @@ namespace Tests
             Assert.Equal(112, (int)record["mouldBasic"]["modelCategoryId"]);
             Assert.Equal(2, (int)record["mouldBasic"]["adsorptionType"]);
             Assert.Equal(new[] { 1.5f, -2f, 30f }, new[] { "x", "y", "z" }.Select(axis => (float)record["mouldBasic"][axis + "Coordinate"]));
+            Assert.Equal("room.gltf", (string)record["mouldOriginal"]["name"]);
+            Assert.Equal(new GarlatiaToolsDownload().GetFileMd5Hash(original), (string)record["mouldOriginal"]["md5"]);
             Assert.Equal(new GarlatiaToolsDownload().GetFileMd5Hash(pak), (string)record["mouldPackageClientList"][0]["md5"]);
             Assert.Equal(new[] { 1 }, record["mouldPackageClientList"][0]["platformList"].Select(p => (int)p));
             Assert.EndsWith("/asset.jpg", (string)record["mouldMaterialList"][0]["url"]);
