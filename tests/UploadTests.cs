@@ -77,6 +77,18 @@ namespace Tests
             return (Upload_Form_UI)Ui.Open(server.Settings, new[] { "upload", server.Image("icon.jpg"), "MODEL" }.Concat(positionAndOriginal).ToArray());
         }
 
+        /// <summary>Gives the window what an upload needs: the settings file, a category under 家具, the code and the three sizes.</summary>
+        private static void Fill(Upload_Form_UI form, string settings, int level2, int level3, string code, string size)
+        {
+            Ui.Part<ButtonEdit>(form, "buttonEdit_jsonpc").Text = settings;
+            Ui.Part<ComboBoxEdit>(form, "comboBoxEdit_listlevel1").SelectedIndex = 0;
+            Ui.Part<ComboBoxEdit>(form, "comboBoxEdit_listlevel2").SelectedIndex = level2;
+            Ui.Part<ComboBoxEdit>(form, "comboBoxEdit_listlevel3").SelectedIndex = level3;
+            Ui.Part<TextEdit>(form, "textEdit_modelcode").Text = code;
+            foreach (string field in new[] { "textEdit_sizex", "textEdit_sizey", "textEdit_sizez" })
+                Ui.Part<TextEdit>(form, field).Text = size;
+        }
+
         [Fact]
         public void UploadWindowFillsEachCategoryLevelFromThePickAbove()
         {
@@ -137,6 +149,8 @@ namespace Tests
                 menu.Menu.Items[2].PerformClick();
                 Assert.Empty(images.Images);
                 Assert.Equal(0, list.ItemCount);
+                menu.Menu.Items[1].PerformClick();
+                Assert.Equal(0, list.ItemCount);
             }
             form.Dispose();
         }
@@ -167,14 +181,8 @@ namespace Tests
             string original = server.File("room.gltf", 2000);
             var form = OpenUpload("1.5", "-2", "30", original);
             string settings = server.File("material.json", 300), pak = server.File("room.pak", 100000), asset = server.Image("asset.jpg");
-            Ui.Part<ButtonEdit>(form, "buttonEdit_jsonpc").Text = settings;
             Ui.Part<ButtonEdit>(form, "buttonEdit_pak418").Text = pak;
-            Ui.Part<ComboBoxEdit>(form, "comboBoxEdit_listlevel1").SelectedIndex = 0;
-            Ui.Part<ComboBoxEdit>(form, "comboBoxEdit_listlevel2").SelectedIndex = 0;
-            Ui.Part<ComboBoxEdit>(form, "comboBoxEdit_listlevel3").SelectedIndex = 1;
-            Ui.Part<TextEdit>(form, "textEdit_modelcode").Text = "M-001";
-            foreach (string field in new[] { "textEdit_sizex", "textEdit_sizey", "textEdit_sizez" })
-                Ui.Part<TextEdit>(form, field).Text = "10";
+            Fill(form, settings, 0, 1, "M-001", "1,200");
             var upload = Ui.Part<SimpleButton>(form, "Button_upload");
             var message = Ui.Part<LabelControl>(form, "labelControl_uploadmessage");
             using (var modals = new Modals())
@@ -191,6 +199,7 @@ namespace Tests
             Assert.Equal("M-001", (string)record["mouldBasic"]["code"]);
             Assert.Equal(112, (int)record["mouldBasic"]["modelCategoryId"]);
             Assert.Equal(2, (int)record["mouldBasic"]["adsorptionType"]);
+            Assert.Equal(1200, (int)record["mouldBasic"]["modelLength"]);
             Assert.Equal(new[] { 1.5f, -2f, 30f }, new[] { "x", "y", "z" }.Select(axis => (float)record["mouldBasic"][axis + "Coordinate"]));
             Assert.Equal("room.gltf", (string)record["mouldOriginal"]["name"]);
             Assert.Equal(new GarlatiaToolsDownload().GetFileMd5Hash(original), (string)record["mouldOriginal"]["md5"]);
@@ -198,6 +207,28 @@ namespace Tests
             Assert.Equal(new[] { 1 }, record["mouldPackageClientList"][0]["platformList"].Select(p => (int)p));
             Assert.EndsWith("/asset.jpg", (string)record["mouldMaterialList"][0]["url"]);
             Assert.Equal("material.json", (string)record["mouldOptimizeDTOList"][0]["name"]);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void UploadTakesTheLevel2CategoryForABlankLevel3AndShowsAFailedRequest()
+        {
+            var form = OpenUpload();
+            Fill(form, server.File("lamp.json", 40), 2, 0, "L-13", "5");
+            var upload = Ui.Part<SimpleButton>(form, "Button_upload");
+            using (var modals = new Modals())
+            {
+                upload.PerformClick();
+                Ui.Pump(() => upload.Enabled && modals.Messages.Count == 2, 30000);
+                Assert.Equal("success", modals.Messages[0]);
+                Assert.Equal(13, (int)server.Kept("moulds.json").Last["mouldBasic"]["modelCategoryId"]);
+
+                int kept = server.Kept("moulds.json").Count;
+                Upload_Form_UI.dbjmodelapi = "http://127.0.0.1:" + ServerFixture.FreePort() + "/";
+                upload.PerformClick();
+                Ui.Pump(() => upload.Enabled && modals.Messages.Count == 3, 30000);
+                Assert.Equal(kept, server.Kept("moulds.json").Count);
+            }
             form.Dispose();
         }
 
@@ -228,6 +259,49 @@ namespace Tests
             Ui.Part<SimpleButton>(form, "Button_modeluploadUI").PerformClick();
             Ui.Pump(() => message.Text == "上传失败。", 30000);
             form.Dispose();
+
+            var refused = new NameValueCollection(server.Settings) { ["loginid"] = "" };
+            foreach (var run in new[] { new { settings = refused, mwasset = server.File("refused.mwasset", 1000) }, new { settings = server.Settings, mwasset = Path.Combine(server.Folder, "missing.mwasset") } })
+            {
+                form = (Model_Form_UI)Ui.Open(run.settings, "model", server.File("one.pak", 1000), run.mwasset, server.Image("one.jpg"));
+                message = Ui.Part<LabelControl>(form, "labelControl_convertmessage");
+                var upload = Ui.Part<SimpleButton>(form, "Button_modeluploadUI");
+                upload.PerformClick();
+                Ui.Pump(() => upload.Enabled, 30000);
+                Assert.Equal("上传失败。", message.Text);
+                form.Dispose();
+            }
+
+            // A gateway that hands out the server's storage policy and drops the batch record's post.
+            var gateway = new HttpListener();
+            gateway.Prefixes.Add("http://127.0.0.1:" + ServerFixture.FreePort() + "/");
+            gateway.Start();
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                while (gateway.IsListening)
+                {
+                    HttpListenerContext context = gateway.GetContext();
+                    if (!context.Request.Url.AbsolutePath.StartsWith("/api/oss/policy/")) { context.Response.Abort(); continue; }
+                    byte[] policy = new WebClient().DownloadData(server.Server.BaseUrl + context.Request.Url.AbsolutePath.TrimStart('/'));
+                    context.Response.OutputStream.Write(policy, 0, policy.Length);
+                    context.Response.Close();
+                }
+            });
+            try
+            {
+                var dropped = new NameValueCollection(server.Settings) { ["mwserver"] = gateway.Prefixes.First().TrimEnd('/') };
+                form = (Model_Form_UI)Ui.Open(dropped, "model", server.File("two.pak", 1000), server.File("two.mwasset", 1000), server.Image("two.jpg"));
+                message = Ui.Part<LabelControl>(form, "labelControl_convertmessage");
+                var upload = Ui.Part<SimpleButton>(form, "Button_modeluploadUI");
+                string before = message.Text;
+                upload.PerformClick();
+                Ui.Pump(() => upload.Enabled, 30000);
+                Assert.NotEmpty(message.Text);
+                Assert.NotEqual(before, message.Text);
+                Assert.NotEqual("上传成功。", message.Text);
+                form.Dispose();
+            }
+            finally { gateway.Close(); }
         }
 
         [Fact]

@@ -350,9 +350,13 @@ namespace ZendaLio
                 result[1] = json["message"].ToString();
 
             }
-            catch (HttpRequestException ex)  //异常时返回失败
+            catch (Exception ex)  //异常时返回失败
             {
                 result[3] = ex.Message;
+            }
+            finally
+            {
+                httpClient.Dispose();
             }
             return result;
 
@@ -414,7 +418,7 @@ namespace ZendaLio
             string[][] results = await Task.WhenAll(pak, mwasset, img);
             string imgurl = "";
 
-            if (results[0][0] == "upload complete")
+            if (Array.TrueForAll(results, r => r[0].EndsWith("upload complete")))
             {
                 for (int i = 0; i < 3; i++)
                 {
@@ -434,7 +438,7 @@ namespace ZendaLio
                 }
                 else
                 {
-                    labelControl_convertmessage.Invoke(uploadprogressmessage, resmessage[1]);
+                    labelControl_convertmessage.Invoke(uploadprogressmessage, resmessage[1] ?? resmessage[3]);
                 }
             }
             else
@@ -464,7 +468,7 @@ namespace ZendaLio
                 string getaliyunossparam = "/api/oss/policy/" + assettype; 
                 string uri = severurl + getaliyunossparam;
                 string result = "";
-                int valueLen = 0;
+                long valueLen = 0;
                 System.Collections.Specialized.NameValueCollection nvc = new System.Collections.Specialized.NameValueCollection();
                 HttpContent requestcontent = new StringContent(getaliyunossparam, System.Text.Encoding.UTF8, "application/json");
                 
@@ -537,7 +541,7 @@ namespace ZendaLio
                                 valueLen += formitem.Length;
 
                                 System.IO.FileInfo fileinfo = new System.IO.FileInfo(files);
-                                valueLen += Convert.ToInt32(fileinfo.Length);
+                                valueLen += fileinfo.Length;
                             }
                         }
                         byte[] buttomData = System.Text.Encoding.UTF8.GetBytes(string.Format(
@@ -623,6 +627,11 @@ namespace ZendaLio
                             result = httpStreamReader.ReadToEnd();
                         }
                     }
+                    else
+                    {
+                        responsecontent[0] = json["message"].ToString();
+                        return responsecontent;
+                    }
                     
                     if (System.IO.Path.GetExtension(files) == ".jpg")
                     {
@@ -632,10 +641,14 @@ namespace ZendaLio
                     responsecontent[0] = "upload complete";
                     return responsecontent;
                 }
-                catch (Exception ex) when (ex is HttpRequestException || ex.InnerException is HttpRequestException)
+                catch (Exception ex)
                 {
                     responsecontent[0] = ex.Message;
                     return responsecontent;
+                }
+                finally
+                {
+                    httpClient.Dispose();
                 }
             });
             return results;

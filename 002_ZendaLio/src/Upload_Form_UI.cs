@@ -78,11 +78,12 @@ namespace ZendaLio
         /// <returns>MD5值</returns>
         public string GetFileMd5Hash(string filepath)
         {
-            System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create();
             // The hash is returned as lowercase hex, two characters per byte, so an MD5 gives 32
-            // characters. The stream from OpenRead is left to be released by the garbage
-            // collector.
-            byte[] hash = md5.ComputeHash(System.IO.File.OpenRead(filepath));
+            // characters. The file is closed as soon as it is hashed.
+            byte[] hash;
+            using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
+            using (Stream stream = System.IO.File.OpenRead(filepath))
+                hash = md5.ComputeHash(stream);
 
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < hash.Length; i++)
@@ -225,8 +226,8 @@ namespace ZendaLio
         //上传请求
         private static string[] MWuploadjson(string serveruri, string loginId, string token, string uploadjson)
         {
-            // Slot 0 holds the raw response body, slot 1 the "message" field, and slot 3 the HTTP
-            // error text. Slot 2 is never written.
+            // Slot 0 holds the raw response body, slot 1 the "message" field, and slot 3 the error
+            // text of a failed request. Slot 2 is never written.
             string[] responsecontent = new string[4];
             string pauploaduri = "/api/plugin/model/batchUpload";
 
@@ -248,7 +249,7 @@ namespace ZendaLio
                 JObject jsonResult = JObject.Parse(responsecontent[0]);
                 responsecontent[1] = jsonResult["message"].ToString();
             }
-            catch (HttpRequestException e)
+            catch (Exception e)
             {
                 responsecontent[3] = e.Message;
             }
@@ -273,8 +274,8 @@ namespace ZendaLio
             using (var client = new HttpClient())
             {
                 HttpResponseMessage result = await client.GetAsync(u);
-                // A non-success status yields an empty string rather than an exception. Callers
-                // parse the result directly.
+                // A non-success status yields an empty string rather than an exception. Getlevellist
+                // takes it as no categories; the upload reports the parse error of Getalioss.
                 if (result.IsSuccessStatusCode)
                 {
                     response = await result.Content.ReadAsStringAsync();
@@ -303,7 +304,8 @@ namespace ZendaLio
             // dbjmodelapi already ends with "/", so the path here starts with a second slash.
             var getTask = Task.Run(() => Getdbjapi(new Uri(dbjmodelapi + "/web/mould_category")));
             getTask.Wait();
-            JObject listobject = JObject.Parse(getTask.Result);
+            // A refused request gives "", which leaves the category lists empty.
+            JObject listobject = getTask.Result == "" ? new JObject { ["data"] = new JArray() } : JObject.Parse(getTask.Result);
             return listobject;
         }
         public string[] Getlevel1list()
@@ -359,10 +361,11 @@ namespace ZendaLio
             int level1index = comboBoxEdit_listlevel1.SelectedIndex;
             int level2index = comboBoxEdit_listlevel2.SelectedIndex;
             int level3index = comboBoxEdit_listlevel3.SelectedIndex;
-            if (level3index != -1)
+            if (level3index != -1 && comboBoxEdit_listlevel3.Text != "")
             {
                 // The category id comes from the deepest level chosen. A level-3 pick wins;
-                // otherwise the level-2 node's id is used. Levels 1 and 2 must be selected, which
+                // otherwise, and for the blank entry of a level-2 node without children, the
+                // level-2 node's id is used. Levels 1 and 2 must be selected, which
                 // Button_upload_Click checks before calling.
                 return (int)((JToken)levellist).SelectToken(string.Format("data[{0}].childrenList[{1}].childrenList[{2}].id", level1index, level2index, level3index));
             }
@@ -386,7 +389,7 @@ namespace ZendaLio
             string[] responseFromServer=await Task.Run(()=> 
             {
                 string content = "";
-                int datalength = 0;
+                long datalength = 0;
                 NameValueCollection nvc = new NameValueCollection();
                 try
                 {
@@ -456,9 +459,7 @@ namespace ZendaLio
                                 datalength = datalength + formdataend.Length;
                                 datalength = datalength + formitembytes.Length;
                                 FileInfo filetemp = new FileInfo(files);
-                                // The file length is converted to int, so the whole body must fit
-                                // in Int32. A file near 2 GB overflows this conversion.
-                                datalength = datalength + Convert.ToInt32(filetemp.Length);
+                                datalength = datalength + filetemp.Length;
                             }
                         }
 
@@ -556,6 +557,11 @@ namespace ZendaLio
                             System.Diagnostics.Debug.WriteLine(content);
                         }
                     }
+                    else
+                    {
+                        responsecontent[0] = (string)storage["message"];
+                        return responsecontent;
+                    }
                     xtraScrollableControl1.Invoke(scrolldown, new object[] { 20 });
                     if (Path.GetExtension(files) == ".jpg")
                     {
@@ -573,7 +579,7 @@ namespace ZendaLio
                         return responsecontent;
                     }
                 }
-                catch (HttpRequestException e)
+                catch (Exception e)
                 {
                     responsecontent[0]=e.Message;
                     return responsecontent;
@@ -604,8 +610,9 @@ namespace ZendaLio
                         // twice keeps one entry.
                         if (imageList_asset.Images.IndexOfKey(file) == -1)
                         {
-                            Image img = Image.FromFile(file);
-                            imageList_asset.Images.Add(file, img);
+                            // The list keeps a copy, so the file is not held open.
+                            using (Image img = Image.FromFile(file))
+                                imageList_asset.Images.Add(file, new Bitmap(img));
                            
                         }
 
@@ -638,8 +645,10 @@ namespace ZendaLio
         private void barButtonItem_removeasset_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The image at the selected index is removed, but the list-box row removed is the last
-            // one. The remaining rows still map to images by position, and a selection of -1
-            // throws here.
+            // one. The remaining rows still map to images by position. With no row selected
+            // nothing is removed.
+            if (imageListBoxControl_asset.SelectedIndex == -1)
+                return;
             imageList_asset.Images.RemoveAt(imageListBoxControl_asset.SelectedIndex);
             imageListBoxControl_asset.Items.RemoveAt(imageListBoxControl_asset.ItemCount-1);
             imageListBoxControl_asset.Refresh();
@@ -700,9 +709,9 @@ namespace ZendaLio
                                     xCoordinate =float.Parse(textEdit_xCoordinate.Text),
                                     yCoordinate = float.Parse(textEdit_yCoordinate.Text),
                                     zCoordinate = float.Parse(textEdit_zCoordinate.Text),
-                                    modelHeight =int.Parse(textEdit_sizez.Text),
-                                    modelLength = int.Parse(textEdit_sizex.Text),
-                                    modelWidth = int.Parse(textEdit_sizey.Text)
+                                    modelHeight =int.Parse(textEdit_sizez.Text, System.Globalization.NumberStyles.Number),
+                                    modelLength = int.Parse(textEdit_sizex.Text, System.Globalization.NumberStyles.Number),
+                                    modelWidth = int.Parse(textEdit_sizey.Text, System.Globalization.NumberStyles.Number)
                                 };
                                 jsonpost.Add("mouldBasic", JObject.FromObject(mouldBasic));
                                 mouldBasic = null;
@@ -718,8 +727,8 @@ namespace ZendaLio
                                     modelCategoryId = GetCategoryId(),
                                     modelType = radioGroup_type.SelectedIndex + 1,
                                     isInteractive = 0,             //材质是不可交互的,
-                                    modelLength = int.Parse(textEdit_sizex.Text),
-                                    modelWidth = int.Parse(textEdit_sizey.Text)
+                                    modelLength = int.Parse(textEdit_sizex.Text, System.Globalization.NumberStyles.Number),
+                                    modelWidth = int.Parse(textEdit_sizey.Text, System.Globalization.NumberStyles.Number)
                                 };
                                 jsonpost.Add("mouldBasic", JObject.FromObject(mouldBasic));
                                 mouldBasic = null;
@@ -962,15 +971,29 @@ namespace ZendaLio
                         // string.
                         client.DefaultRequestHeaders.Add("JWT",Upload_Form_UI.Token);
                         var response = client.PostAsync(new Uri(Upload_Form_UI.dbjmodelapi+ "client/mould"), content);
-                        // Wait blocks the UI thread until the catalogue service answers. The
-                        // awaits above have already returned control to this thread.
-                        response.Wait();
-                        HttpResponseMessage jsonresult = response.Result;
-                        var readjsonmessTask = jsonresult.Content.ReadAsStringAsync();
-                        readjsonmessTask.Wait();
-                        JObject jsonResult = JObject.Parse(readjsonmessTask.Result.ToString());
-                        MessageBox.Show(jsonResult["message"].ToString());
-                        MessageBox.Show(((JObject)jsonResult).ToString());
+                        HttpResponseMessage jsonresult = null;
+                        Task<string> readjsonmessTask = null;
+                        JObject jsonResult = null;
+                        try
+                        {
+                            // Wait blocks the UI thread until the catalogue service answers. The
+                            // awaits above have already returned control to this thread.
+                            response.Wait();
+                            jsonresult = response.Result;
+                            readjsonmessTask = jsonresult.Content.ReadAsStringAsync();
+                            readjsonmessTask.Wait();
+                            jsonResult = JObject.Parse(readjsonmessTask.Result.ToString());
+                            MessageBox.Show(jsonResult["message"].ToString());
+                            MessageBox.Show(((JObject)jsonResult).ToString());
+                        }
+                        catch (Exception ex)
+                        {
+                            // The request failed: its error is shown and the button is given back.
+                            MessageBox.Show(ex.Message);
+                            Button_upload.Text = "上传";
+                            Button_upload.Enabled = true;
+                            return;
+                        }
 
                         // The final status is written through Invoke even though this code runs on
                         // the UI thread. The delegate works from either thread.
