@@ -80,18 +80,7 @@ namespace ZendaLio
         {
             // The hash is returned as lowercase hex, two characters per byte, so an MD5 gives 32
             // characters. The file is closed as soon as it is hashed.
-            byte[] hash;
-            using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
-            using (Stream stream = System.IO.File.OpenRead(filepath))
-                hash = md5.ComputeHash(stream);
-
-            StringBuilder sb = new StringBuilder();
-            for (int i = 0; i < hash.Length; i++)
-            {
-                sb.Append(hash[i].ToString("x2"));
-            }
-
-            return sb.ToString();
+            return new GarlatiaToolsDownload().GetFileMd5Hash(filepath);
         }
         private void UploadFormHiding(object sender, FormClosingEventArgs e)
         {
