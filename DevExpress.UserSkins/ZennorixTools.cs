@@ -3,8 +3,6 @@ namespace DevExpress.UserSkins
 
     public class ZennorixTools
     {
-        public ZennorixTools(): base() {}
-
         public string[] SkinInfo1
         {
             // Returns a new two-element array on each read: display name, then description.

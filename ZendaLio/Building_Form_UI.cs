@@ -195,8 +195,7 @@ namespace ZendaLio {
 			// The skin assembly must be registered and form skins enabled before
 			// InitializeComponent, because the form and bar controller ask for the "Metropolis
 			// Dark Zennorix" skin by name.
-			System.Reflection.Assembly typeFromHandle = typeof(ZennorixTools).Assembly;
-			SkinManager.Default.RegisterAssembly(typeFromHandle);
+			SkinManager.Default.RegisterAssembly(typeof(ZennorixTools).Assembly);
 			SkinManager.EnableFormSkins();
 			// The default font is set before any control is created, so every appearance that does
 			// not set its own font inherits this bold 9pt face.

@@ -170,8 +170,7 @@ namespace ZendaLio
         public Model_Form_UI()
         {
             //只启用基础的颜色选项，替换用。界面组件自带的还是原先的
-            var dummy = typeof(DevExpress.UserSkins.ZennorixTools).Assembly;
-            DevExpress.Skins.SkinManager.Default.RegisterAssembly(dummy);
+            DevExpress.Skins.SkinManager.Default.RegisterAssembly(typeof(DevExpress.UserSkins.ZennorixTools).Assembly);
             DevExpress.Skins.SkinManager.EnableFormSkins();
             //设置默认字体，需要在InitializeComponent之前设置
             DevExpress.Utils.AppearanceObject.DefaultFont = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Bold);

@@ -29,8 +29,7 @@ namespace ZendaLio
         {
             // The custom skin assembly must be registered before InitializeComponent. The controls
             // there name the "Metropolis Dark Zennorix" skin, which comes from that assembly.
-            System.Reflection.Assembly asm = typeof(DevExpress.UserSkins.ZennorixTools).Assembly;
-            DevExpress.Skins.SkinManager.Default.RegisterAssembly(asm);
+            DevExpress.Skins.SkinManager.Default.RegisterAssembly(typeof(DevExpress.UserSkins.ZennorixTools).Assembly);
             DevExpress.Skins.SkinManager.EnableFormSkins();
             // The default font is set before the controls are created so they pick it up.
             DevExpress.Utils.AppearanceObject.DefaultFont = new Font("微软雅黑", 9F, FontStyle.Bold);
