@@ -343,7 +343,7 @@ namespace ZendaLio
                 var responseread = mresult.Content.ReadAsStringAsync();
                 responseread.Wait();
 
-                result[0] = responseread.Result.ToString();
+                result[0] = responseread.Result;
                 Newtonsoft.Json.Linq.JObject json = Newtonsoft.Json.Linq.JObject.Parse(result[0]);
                 
                 result[1] = json["message"].ToString();
@@ -427,8 +427,8 @@ namespace ZendaLio
                     }
                 }
                 string[] resmessage = MWuploadjson(severurl, loginId, token, fileinfo(pakfile, mwassetfile, imagefile, filenamelocal, modeltype, results[0][1], imgurl));
-                ProgressBarControl_uploadpak.Invoke(uploadpakprogress, (int)100);
-                ProgressBarControl_uploadmwasset.Invoke(uploadmwprogress, (int)100);
+                ProgressBarControl_uploadpak.Invoke(uploadpakprogress, 100);
+                ProgressBarControl_uploadmwasset.Invoke(uploadmwprogress, 100);
                 Button_modeluploadUI.Enabled = true;
                 Button_modeluploadUI.Text = "上传";
                 if (resmessage[1] == "success")
@@ -485,7 +485,7 @@ namespace ZendaLio
 
                     var responseread = mresult.Content.ReadAsStringAsync();
                     responseread.Wait();
-                    string resultcontentstring = responseread.Result.ToString();
+                    string resultcontentstring = responseread.Result;
 
                     Newtonsoft.Json.Linq.JObject json = Newtonsoft.Json.Linq.JObject.Parse(resultcontentstring);
 

@@ -232,7 +232,7 @@ namespace ZendaLio
                 HttpResponseMessage uploadjsonmess = response.Result;
                 var readjsonmessTask = uploadjsonmess.Content.ReadAsStringAsync();
                 readjsonmessTask.Wait();
-                responsecontent[0] = readjsonmessTask.Result.ToString();
+                responsecontent[0] = readjsonmessTask.Result;
 
                 JObject jsonResult = JObject.Parse(responsecontent[0]);
                 responsecontent[1] = jsonResult["message"].ToString();
@@ -307,7 +307,7 @@ namespace ZendaLio
         public string[] Getlevel2list(int level1index)
         {
             var SecondLevel =
-             from n in ((JToken)levellist).SelectToken(string.Format("data[{0}].childrenList", level1index))
+             from n in levellist.SelectToken(string.Format("data[{0}].childrenList", level1index))
              select (string)n["name"];
             return SecondLevel.ToArray();
         }
@@ -327,10 +327,10 @@ namespace ZendaLio
             // A level-2 node is treated as having children only when it has exactly 5 properties,
             // the count that includes childrenList. Any other count yields the single-empty-string
             // list.
-            if (((JToken)levellist).SelectToken(string.Format("data[{0}].childrenList[{1}]", levelindex1, level2index)).Children().Count() == 5)
+            if (levellist.SelectToken(string.Format("data[{0}].childrenList[{1}]", levelindex1, level2index)).Children().Count() == 5)
             {
                 var ThirdLevel =
-                        from n in ((JToken)levellist).SelectToken(string.Format("data[{0}].childrenList[{1}].childrenList", levelindex1, level2index))
+                        from n in levellist.SelectToken(string.Format("data[{0}].childrenList[{1}].childrenList", levelindex1, level2index))
                         select (string)n["name"];
                 return ThirdLevel.ToArray();
             }
@@ -355,11 +355,11 @@ namespace ZendaLio
                 // otherwise, and for the blank entry of a level-2 node without children, the
                 // level-2 node's id is used. Levels 1 and 2 must be selected, which
                 // Button_upload_Click checks before calling.
-                return (int)((JToken)levellist).SelectToken(string.Format("data[{0}].childrenList[{1}].childrenList[{2}].id", level1index, level2index, level3index));
+                return (int)levellist.SelectToken(string.Format("data[{0}].childrenList[{1}].childrenList[{2}].id", level1index, level2index, level3index));
             }
             else
             {
-                return (int)((JToken)levellist).SelectToken(string.Format("data[{0}].childrenList[{1}].id", level1index, level2index));
+                return (int)levellist.SelectToken(string.Format("data[{0}].childrenList[{1}].id", level1index, level2index));
             }
         }
 
@@ -924,7 +924,7 @@ namespace ZendaLio
                                 mouldoptimizedtolistpc.url = assetapireturnurl[1];
                                 mouldoptimizedtolistpc.md5 = GetFileMd5Hash(buttonEdit_jsonpc.Text);
                             mouldoptimizedtolistpc.type = 1;
-                                mouldOptimizeDTOLists.Add((object)mouldoptimizedtolistpc);
+                                mouldOptimizeDTOLists.Add(mouldoptimizedtolistpc);
 
                             assetapireturnurl = null;
                             mouldoptimizedtolistpc = null;
@@ -942,7 +942,7 @@ namespace ZendaLio
                             mouldoptimizedtolistios.md5 = GetFileMd5Hash(buttonEdit_jsonios.Text);
                             mouldoptimizedtolistios.type = 2;
                             mouldoptimizedtolistios.platformList = new int[] { 6 };
-                            mouldOptimizeDTOLists.Add((object)mouldoptimizedtolistios);
+                            mouldOptimizeDTOLists.Add(mouldoptimizedtolistios);
 
                             assetapireturnurl = null;
                             mouldoptimizedtolistios = null;
@@ -970,9 +970,9 @@ namespace ZendaLio
                             jsonresult = response.Result;
                             readjsonmessTask = jsonresult.Content.ReadAsStringAsync();
                             readjsonmessTask.Wait();
-                            jsonResult = JObject.Parse(readjsonmessTask.Result.ToString());
+                            jsonResult = JObject.Parse(readjsonmessTask.Result);
                             MessageBox.Show(jsonResult["message"].ToString());
-                            MessageBox.Show(((JObject)jsonResult).ToString());
+                            MessageBox.Show(jsonResult.ToString());
                         }
                         catch (Exception ex)
                         {
