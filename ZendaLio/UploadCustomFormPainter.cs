@@ -36,8 +36,7 @@ namespace ZendaLio
         /// </summary>
         protected override Icon GetIcon()
         {
-            var rform = (Form) XtraFormOwner;
-            return rform.Icon;
+            return ((Form) XtraFormOwner).Icon;
         }
 
 

@@ -251,10 +251,8 @@ namespace ZendaLio
             // The request runs on the thread pool and is then waited on. This avoids a deadlock
             // that awaiting on the UI context could cause with Wait.
             var getTask = Task.Run(() => Getdbjapi(new Uri(dbjmodelapi + oss)));
-            string result = string.Empty;
             getTask.Wait();
-            JObject outss = JObject.Parse(getTask.Result);
-            return outss;
+            return JObject.Parse(getTask.Result);
         }
         private static async Task<string> Getdbjapi(Uri u)
         {
@@ -675,9 +673,7 @@ namespace ZendaLio
                         //1.上传小图标至阿里云，小图标必须上传
                         if (imageEdit_jpg.Tag.ToString() != "" && File.Exists(imageEdit_jpg.Tag.ToString()))
                         {
-                            string[] imageuploadrresult = await UploadAliyunOss("2", Path.GetFileName(imageEdit_jpg.Tag.ToString()), imageEdit_jpg.Tag.ToString());
-                            string[] imageurl = imageuploadrresult;
-                            imageuploadrresult = null;
+                            string[] imageurl = await UploadAliyunOss("2", Path.GetFileName(imageEdit_jpg.Tag.ToString()), imageEdit_jpg.Tag.ToString());
 
                             // uploadmodeltype chooses the record shape. Materials omit the
                             // coordinates, height and attach type, and always send isInteractive =
@@ -734,9 +730,7 @@ namespace ZendaLio
                         {
                             if (key != "" && File.Exists(key))
                             {
-                                string[] assetuploadrresult = await UploadAliyunOss("2", Path.GetFileName(key), key);
-                                string[] assetapireturnurl = assetuploadrresult;
-                                assetuploadrresult = null;
+                                string[] assetapireturnurl = await UploadAliyunOss("2", Path.GetFileName(key), key);
 
                                 mouldMaterial mouldMaterial = new mouldMaterial
                                 {
@@ -757,9 +751,7 @@ namespace ZendaLio
                         //3文件原始集gltf上传至aliyunoss  buttonEdit_assset.Text
                         if (buttonEdit_assset.Text != "" && File.Exists(buttonEdit_assset.Text))
                         {
-                            string[] assetuploadrresult = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_assset.Text), buttonEdit_assset.Text);
-                            string[] assetapireturnurl = assetuploadrresult;
-                            assetuploadrresult = null;
+                            string[] assetapireturnurl = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_assset.Text), buttonEdit_assset.Text);
                             //料号Json结构
                             mouldOriginal mouldoriginal = new mouldOriginal
                             {
@@ -778,9 +770,7 @@ namespace ZendaLio
                         //4.打包文件pc gltf、.pak 上传至aliyunoss buttonEdit_mwassetpc.Text
                         if (buttonEdit_mwassetpc.Text != "" && File.Exists(buttonEdit_mwassetpc.Text))
                         {
-                            string[] assetuploadrresult = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_mwassetpc.Text), buttonEdit_mwassetpc.Text);
-                            string[] assetapireturnurl = assetuploadrresult;
-                            assetuploadrresult = null;
+                            string[] assetapireturnurl = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_mwassetpc.Text), buttonEdit_mwassetpc.Text);
                             //料号Json结构
                             mouldSmartClient mouldsmartclient = new mouldSmartClient
                             {
@@ -797,9 +787,7 @@ namespace ZendaLio
                         //5.打包文件mwio.freemaxs buttonEdit_mwassetios.Text
                         if (buttonEdit_mwassetios.Text != "" && File.Exists(buttonEdit_mwassetios.Text))
                         {
-                            string[] assetuploadrresult = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_mwassetios.Text), buttonEdit_mwassetios.Text);
-                            string[] assetapireturnurl = assetuploadrresult;
-                            assetuploadrresult = null;
+                            string[] assetapireturnurl = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_mwassetios.Text), buttonEdit_mwassetios.Text);
                             //料号Json结构
                             mouldSmartMobile mouldsmartmobile = new mouldSmartMobile
                             {
@@ -828,9 +816,7 @@ namespace ZendaLio
                                     {
                                         if (textedit.Text != "" && File.Exists(textedit.Text))
                                         {
-                                            string[] uploadrresult = await UploadAliyunOss("1", Path.GetFileName(textedit.Text), textedit.Text);
-                                            string[] assetapireturnurl = uploadrresult;
-                                            uploadrresult = null;
+                                            string[] assetapireturnurl = await UploadAliyunOss("1", Path.GetFileName(textedit.Text), textedit.Text);
                                             List<int> platformlist = new List<int>();
 
                                             string version = "";
@@ -883,9 +869,7 @@ namespace ZendaLio
                         //7.打包文件mwio.freemaxs buttonEdit_pak420ios.Text
                         if (buttonEdit_pak420ios.Text != "" && File.Exists(buttonEdit_pak420ios.Text))
                         {
-                            string[] assetuploadrresult = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_pak420ios.Text), buttonEdit_pak420ios.Text);
-                            string[] assetapireturnurl = assetuploadrresult;
-                            assetuploadrresult = null;
+                            string[] assetapireturnurl = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_pak420ios.Text), buttonEdit_pak420ios.Text);
 
                             List<mouldPackageMobile> mouldpackagemobiles = new List<mouldPackageMobile>();
                             List<int> platformlist = new List<int>();
@@ -915,9 +899,7 @@ namespace ZendaLio
                         // this branch is always taken on this path. The iOS file stays optional.
                         if (buttonEdit_jsonpc.Text != "" && File.Exists(buttonEdit_jsonpc.Text))
                         {
-                            string[] assetuploadrresult = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_jsonpc.Text), buttonEdit_jsonpc.Text);
-                            string[] assetapireturnurl = assetuploadrresult;
-                            assetuploadrresult = null;
+                            string[] assetapireturnurl = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_jsonpc.Text), buttonEdit_jsonpc.Text);
 
                             mouldOptimizeDTOListPC mouldoptimizedtolistpc = new mouldOptimizeDTOListPC();
                             mouldoptimizedtolistpc.name = Path.GetFileName(buttonEdit_jsonpc.Text);
@@ -932,9 +914,7 @@ namespace ZendaLio
 
                         if (buttonEdit_jsonios.Text != "" && File.Exists(buttonEdit_jsonios.Text))
                         {
-                            string[] assetuploadrresult = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_jsonios.Text), buttonEdit_jsonios.Text);
-                            string[] assetapireturnurl = assetuploadrresult;
-                            assetuploadrresult = null;
+                            string[] assetapireturnurl = await UploadAliyunOss("1", Path.GetFileName(buttonEdit_jsonios.Text), buttonEdit_jsonios.Text);
 
                             mouldOptimizeDTOListIOS mouldoptimizedtolistios = new mouldOptimizeDTOListIOS();
                             mouldoptimizedtolistios.name = Path.GetFileName(buttonEdit_jsonios.Text);
