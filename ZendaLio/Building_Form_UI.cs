@@ -242,7 +242,7 @@ namespace ZendaLio {
 		/// Empty paint handler for the material page. It is still subscribed in
 		/// InitializeComponent, so removing it means removing that subscription as well.
 		/// </summary>
-		private void Page_gaoji_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+		private void Page_2_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 		}
 
@@ -606,7 +606,7 @@ namespace ZendaLio {
 			this.Page_2.Name = "Page_2";
 			this.Page_2.Size = new System.Drawing.Size(524, 578);
 			this.Page_2.Text = "房型材质设置";
-			this.Page_2.Paint += new System.Windows.Forms.PaintEventHandler(this.Page_gaoji_Paint);
+			this.Page_2.Paint += new System.Windows.Forms.PaintEventHandler(this.Page_2_Paint);
 			this.treeList_ModelMaterials.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[]
 			{
 				this.treeListColumn1,

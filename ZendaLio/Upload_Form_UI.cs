@@ -314,12 +314,12 @@ namespace ZendaLio
         {
             // Both "no selection" and "no children" return a one-element array holding "". This
             // array is never empty, so the Length check in Level2ItemClick is always true.
-            string[] vs = new string[] { "" };
+            string[] blank = new string[] { "" };
 
             int levelindex1 = comboBoxEdit_listlevel1.SelectedIndex;
             if (levelindex1 == -1)
             {
-                return vs;
+                return blank;
             }
 
             // A level-2 node is treated as having children only when it has exactly 5 properties,
@@ -334,7 +334,7 @@ namespace ZendaLio
             }
             else
             {
-                return vs;
+                return blank;
             }
         }
 
