@@ -303,9 +303,9 @@ namespace ZendaLio
             fileinfo.fileName = url + System.IO.Path.GetFileName(pakfilepath);
             fileinfo.fileMd5 = garlatiaToolsDownload.GetFileMd5Hash(pakfilepath);
             System.IO.FileInfo pakinfo = new System.IO.FileInfo(pakfilepath);
-            fileinfo.fileSize = Convert.ToString(pakinfo.Length); ;
+            fileinfo.fileSize = Convert.ToString(pakinfo.Length);
             fileinfo.fileNameLocal = filenamelocal;
-            fileinfo.mwassetName = url + System.IO.Path.GetFileName(mwassetfilepath); ;
+            fileinfo.mwassetName = url + System.IO.Path.GetFileName(mwassetfilepath);
             fileinfo.mwassetMd5 = garlatiaToolsDownload.GetFileMd5Hash(mwassetfilepath);
             System.IO.FileInfo mwassetinfo = new System.IO.FileInfo(mwassetfilepath);
             fileinfo.mwassetSize = Convert.ToString(mwassetinfo.Length);
